@@ -5,7 +5,7 @@ namespace de.cyteren.integration.uci.ucp.v20.server
 	/// name.
 	/// </summary>
 	[global::de.cyteren.com.rpc.annotation.RpcInterface(Value="ucp.v20.server.filetransfer")]
-	[global::de.cyteren.integration.uci.ucp.v20.UcpService(Value="ucp.v20.server.filetransfer")]
+	[global::de.cyteren.integration.uci.ucp.v20.UcpServiceAttribute("ucp.v20.server.filetransfer")]
 	[global::IKVM.Attributes.Implements(new string[] {
 		"de.cyteren.com.rpc.services.filetransfer.RpcFiletransfer"})]
 	public interface UcpServerFiletransfer : global::de.cyteren.com.rpc.services.filetransfer.RpcFiletransfer
