@@ -9,7 +9,7 @@ public class ExceptionAndEnumTests
 	[Fact]
 	public void NotConnectedIsCaughtAsUcpExceptionAndSurvivesSerialization()
 	{
-		var cause = new System.IO.IOException("no carrier");
+		var cause = new IOException("no carrier");
 		try
 		{
 			throw new UcpNotConnectedException("line 3 down", cause);
