@@ -15,11 +15,11 @@ public class UcpServicesTests
 		{
 		}
 
-		public void receiveCallState(java.util.Map m)
+		public void receiveCallState(java.util.Map callState)
 		{
 		}
 
-		public void receiveFaxState(java.util.Map m)
+		public void receiveFaxState(java.util.Map faxState)
 		{
 		}
 	}

@@ -24,7 +24,7 @@ namespace de.cyteren.integration.uci.ucp.v20.client
 		{
 			"de.cyteren.integration.uci.ucp.v20.UcpException"
 		}), global::IKVM.Attributes.Signature("(Ljava/util/Map<Ljava/lang/String;Ljava/lang/Object;>;)V")]
-		void receiveCallState(global::java.util.Map m);
+		void receiveCallState(global::java.util.Map callState);
 
         /// <summary>
         /// Copy of SERVICE_NAME hidden from Java. Keep it equal to the constant above.

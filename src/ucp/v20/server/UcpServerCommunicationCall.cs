@@ -37,7 +37,7 @@ namespace de.cyteren.integration.uci.ucp.v20.server
 		{
 			"de.cyteren.integration.uci.ucp.v20.UcpException"
 		}), global::IKVM.Attributes.Signature("(Ljava/lang/String;)Ljava/util/Map<Ljava/lang/String;Ljava/lang/Object;>;")]
-		global::java.util.Map getCallState(string str);
+		global::java.util.Map getCallState(string callId);
 
         [global::IKVM.Attributes.Throws(new string[]
         {
@@ -49,7 +49,7 @@ namespace de.cyteren.integration.uci.ucp.v20.server
         {
             "de.cyteren.integration.uci.ucp.v20.UcpException"
         })]
-        bool hangupCall(string str);
+        bool hangupCall(string callId);
 
         /// <summary>
         /// Copy of SERVICE_NAME hidden from Java. Keep it equal to the constant above.

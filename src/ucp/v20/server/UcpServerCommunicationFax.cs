@@ -14,7 +14,7 @@ namespace de.cyteren.integration.uci.ucp.v20.server
 		
 		[global::IKVM.Attributes.Throws(new string[] {
 			"de.cyteren.integration.uci.ucp.v20.UcpException"})]
-		string sendFax(global::System.String recipient, global::System.String fileId);
+		string sendFax(string recipient, string fileId);
 		
 		/// <summary>
 		/// Signature restores the Map&lt;String,Object&gt; type that the raw Map return erases.
@@ -22,6 +22,6 @@ namespace de.cyteren.integration.uci.ucp.v20.server
 		[global::IKVM.Attributes.Signature("(Ljava/lang/String;)Ljava/util/Map<Ljava/lang/String;Ljava/lang/Object;>;")]
 		[global::IKVM.Attributes.Throws(new string[] {
 			"de.cyteren.integration.uci.ucp.v20.UcpException"})]
-		global::java.util.Map getFaxState(global::System.String faxId);
+		global::java.util.Map getFaxState(string faxId);
 	}
 }
