@@ -34,26 +34,24 @@ namespace de.cyteren.integration.uci.ucp.v20
 		})]
 		private static void registerServices(params global::java.lang.Class[] serviceClasses)
 		{
-			global::java.lang.Class[] array = serviceClasses;
-			int num = array.Length;
 			int i = 0;
-			while (i < num)
+			while (i < serviceClasses.Length)
 			{
-				global::java.lang.Class @class = array[i];
+				global::java.lang.Class serviceClass = serviceClasses[i];
 				// A non-interface class is skipped together with its interfaces, unlike in
 				// getServiceNames.
-				if (@class.isInterface())
+				if (serviceClass.isInterface())
 				{
-					global::de.cyteren.integration.uci.ucp.v20.UcpService ucpService = (global::de.cyteren.integration.uci.ucp.v20.UcpService)@class.getAnnotation(global::ikvm.@internal.ClassLiteral<global::de.cyteren.integration.uci.ucp.v20.UcpService>.Value);
+					global::de.cyteren.integration.uci.ucp.v20.UcpService ucpService = (global::de.cyteren.integration.uci.ucp.v20.UcpService)serviceClass.getAnnotation(global::ikvm.@internal.ClassLiteral<global::de.cyteren.integration.uci.ucp.v20.UcpService>.Value);
 					if (ucpService != null)
 					{
 						// put replaces an earlier entry of the same name, so the interface visited
 						// last wins.
-						global::de.cyteren.integration.uci.ucp.v20.UcpServices.services.put(ucpService.value(), @class);
+						global::de.cyteren.integration.uci.ucp.v20.UcpServices.services.put(ucpService.value(), serviceClass);
 					}
 					// Recursing into superinterfaces registers services inherited by the root
 					// interfaces. An interface reached by two paths is simply put again.
-					global::java.lang.Class[] interfaces = @class.getInterfaces();
+					global::java.lang.Class[] interfaces = serviceClass.getInterfaces();
 					if (interfaces.Length != 0)
 					{
 						global::de.cyteren.integration.uci.ucp.v20.UcpServices.registerServices(interfaces);
@@ -83,31 +81,29 @@ namespace de.cyteren.integration.uci.ucp.v20
 		{
 			// Names are collected depth-first in visit order. An interface reached by two paths
 			// contributes its name twice.
-			global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
-			global::java.lang.Class[] array = serviceClasses;
-			int num = array.Length;
+			global::java.util.ArrayList serviceNames = new global::java.util.ArrayList();
 			int i = 0;
-			while (i < num)
+			while (i < serviceClasses.Length)
 			{
-				global::java.lang.Class @class = array[i];
-				if (@class.isInterface())
+				global::java.lang.Class serviceClass = serviceClasses[i];
+				if (serviceClass.isInterface())
 				{
-					global::de.cyteren.integration.uci.ucp.v20.UcpService ucpService = (global::de.cyteren.integration.uci.ucp.v20.UcpService)@class.getAnnotation(global::ikvm.@internal.ClassLiteral<global::de.cyteren.integration.uci.ucp.v20.UcpService>.Value);
+					global::de.cyteren.integration.uci.ucp.v20.UcpService ucpService = (global::de.cyteren.integration.uci.ucp.v20.UcpService)serviceClass.getAnnotation(global::ikvm.@internal.ClassLiteral<global::de.cyteren.integration.uci.ucp.v20.UcpService>.Value);
 					if (ucpService != null)
 					{
-						arrayList.add(ucpService.value());
+						serviceNames.add(ucpService.value());
 					}
 				}
 				// Also walks the interfaces of a plain class, so passing an implementing class
 				// lists the services it implements.
-				global::java.lang.Class[] interfaces = @class.getInterfaces();
+				global::java.lang.Class[] interfaces = serviceClass.getInterfaces();
 				if (interfaces.Length != 0)
 				{
-					arrayList.addAll(global::de.cyteren.integration.uci.ucp.v20.UcpServices.getServiceNames(interfaces));
+					serviceNames.addAll(global::de.cyteren.integration.uci.ucp.v20.UcpServices.getServiceNames(interfaces));
 				}
 				i++;
 			}
-			return arrayList;
+			return serviceNames;
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), global::IKVM.Attributes.LineNumberTable((ushort)119), global::IKVM.Attributes.Signature("(Ljava/lang/String;)Ljava/lang/Class<*>;")]
@@ -144,8 +140,7 @@ namespace de.cyteren.integration.uci.ucp.v20
 			// NullPointerException.
 			if (serviceClass == null)
 			{
-				string msg = "serviceClass=null";
-				throw new global::java.lang.IllegalArgumentException(msg);
+				throw new global::java.lang.IllegalArgumentException("serviceClass=null");
 			}
 			if (serviceClass.isInterface())
 			{
@@ -157,8 +152,7 @@ namespace de.cyteren.integration.uci.ucp.v20
 			}
 			// Reached for a non-interface or for an interface without the annotation.
 			// Superinterfaces are not searched here.
-			string msg2 = new global::java.lang.StringBuilder().append("The given type ").append(serviceClass.getName()).append(" is not a valid interface annotated as UcpService.").toString();
-			throw new global::java.lang.IllegalArgumentException(msg2);
+			throw new global::java.lang.IllegalArgumentException(new global::java.lang.StringBuilder().append("The given type ").append(serviceClass.getName()).append(" is not a valid interface annotated as UcpService.").toString());
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), global::IKVM.Attributes.LineNumberTable(new byte[]
@@ -175,18 +169,18 @@ namespace de.cyteren.integration.uci.ucp.v20
 		{
 			// Unknown names are dropped silently, so the result can be shorter than the input
 			// while keeping its order.
-			global::java.util.ArrayList arrayList = new global::java.util.ArrayList(serviceNames.size());
+			global::java.util.ArrayList serviceInterfaces = new global::java.util.ArrayList(serviceNames.size());
 			global::java.util.Iterator iterator = serviceNames.iterator();
 			while (iterator.hasNext())
 			{
 				string serviceName = (string)iterator.next();
-				global::java.lang.Class @class = global::de.cyteren.integration.uci.ucp.v20.UcpServices.getServiceInterface(serviceName);
-				if (@class != null)
+				global::java.lang.Class serviceInterface = global::de.cyteren.integration.uci.ucp.v20.UcpServices.getServiceInterface(serviceName);
+				if (serviceInterface != null)
 				{
-					arrayList.add(@class);
+					serviceInterfaces.add(serviceInterface);
 				}
 			}
-			return arrayList;
+			return serviceInterfaces;
 		}
 
 		[global::IKVM.Attributes.LineNumberTable(new byte[]
