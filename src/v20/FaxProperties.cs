@@ -2,7 +2,6 @@ using ikvm.@internal;
 using IKVM.Attributes;
 using java.lang;
 using System;
-using global::de.cyteren.integration.uci.v20;
 
 namespace de.cyteren.integration.uci.v20
 {
