@@ -6,17 +6,13 @@ namespace de.cyteren.com.rpc.annotation
 {
 	public sealed class RpcInterfaceAttribute : Attribute
 	{
-		public RpcInterfaceAttribute()
-		{
-		}
-
 		public RpcInterfaceAttribute(string value)
 		{
 			this.Value = value;
 		}
 
 		// The service name the interface is offered under.
-		public string Value { get; set; }
+		public string Value { get; }
 	}
 
 	public sealed class RpcAsynchronousAttribute : Attribute

@@ -5,7 +5,7 @@ namespace de.cyteren.integration.uci.ucp.v20.server
 	/// <summary>
 	/// Both attributes and SERVICE_NAME repeat one service name, so change all three together.
 	/// </summary>
-	[global::de.cyteren.com.rpc.annotation.RpcInterface(Value="ucp.v20.server.communication.fax")]
+	[global::de.cyteren.com.rpc.annotation.RpcInterface("ucp.v20.server.communication.fax")]
 	[global::de.cyteren.integration.uci.ucp.v20.UcpServiceAttribute("ucp.v20.server.communication.fax")]
 	public interface UcpServerCommunicationFax
 	{

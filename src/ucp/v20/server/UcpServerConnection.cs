@@ -5,7 +5,7 @@ namespace de.cyteren.integration.uci.ucp.v20.server
 	/// <summary>
 	/// The service name appears here and in SERVICE_NAME, and the two must stay identical.
 	/// </summary>
-	[global::de.cyteren.com.rpc.annotation.RpcInterface(Value="ucp.v20.server.connection")]
+	[global::de.cyteren.com.rpc.annotation.RpcInterface("ucp.v20.server.connection")]
 	[global::de.cyteren.integration.uci.ucp.v20.UcpServiceAttribute("ucp.v20.server.connection")]
 	public interface UcpServerConnection
 	{
